@@ -42,10 +42,8 @@ namespace Torrimex.Toolkit.Calculations
 									   int x1,
 									   int y1)
 		{
-			// Both deltas are squared and summed, so the result does not depend on which variable
-			// holds which axis.
-			double yDelta = (x0 - x1);
-			double xDelta = (y0 - y1);
+			double xDelta = (x0 - x1);
+			double yDelta = (y0 - y1);
 			return Math.Sqrt((xDelta * xDelta) + (yDelta * yDelta));
 		}
 		
@@ -58,8 +56,8 @@ namespace Torrimex.Toolkit.Calculations
 										 int x1,
 										 int y1)
 		{
-			double yDelta = (x0 - x1);
-			double xDelta = (y0 - y1);
+			double xDelta = (x0 - x1);
+			double yDelta = (y0 - y1);
 			// This keeps the same ordering as Distance because the square root is monotonic.
 			return (xDelta * xDelta) + (yDelta * yDelta);
 		}
